@@ -1,0 +1,311 @@
+using Newtonsoft.Json.Linq;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading.Tasks;
+using VineApp.View;
+
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Data;
+using Windows.UI.Xaml.Input;
+using Windows.UI.Xaml.Media;
+using Windows.UI.Xaml.Navigation;
+using System.Net.Http;
+using Microsoft.PlayerFramework;
+namespace VineApp
+{
+    public class VineCore
+    {
+        public static async Task<Boolean> Authenticate()
+        {
+            String url = "https://api.vineapp.com/users/authenticate";
+
+
+            HttpClient httpClient = new HttpClient(new HttpClientHandler());
+            var values = new List<KeyValuePair<string, string>>();
+            values.Add(new KeyValuePair<string, string>("username", Constants.Username));
+            values.Add(new KeyValuePair<string, string>("password", Constants.Password));
+
+
+            var content = new FormUrlEncodedContent(values);
+            try
+            {
+                var response = await httpClient.PostAsync(url, content);
+                response.EnsureSuccessStatusCode();
+                string json = await response.Content.ReadAsStringAsync();
+                JToken jtok = JToken.Parse(json);
+                // The session key stored here is sent as the vine-session-id header by every feed
+                // request, so authentication has to finish before any feed is fetched.
+                Constants.Userkey = jtok["data"]["key"].ToString();
+
+            }
+            catch { return false; }
+
+            
+            return true;
+        }
+
+        public static async Task<Boolean> AuthenticateUser(String username, String password)
+        {
+            String url = "https://api.vineapp.com/users/authenticate";
+
+
+            HttpClient httpClient = new HttpClient(new HttpClientHandler());
+            var values = new List<KeyValuePair<string, string>>();
+            values.Add(new KeyValuePair<string, string>("username", username));
+            values.Add(new KeyValuePair<string, string>("password", password));
+    
+
+            var content = new FormUrlEncodedContent(values);
+            // The post sits outside the try, so network failures propagate to the caller; only a
+            // non-success status returns false.
+            var response = await httpClient.PostAsync(url, content);
+            try
+            {
+                response.EnsureSuccessStatusCode();
+            }
+            catch (HttpRequestException) { return false; }
+            string json = await response.Content.ReadAsStringAsync();
+            JToken jtok = JToken.Parse(json);
+            Constants.Userkey = jtok["data"]["key"].ToString();
+            
+            return true;
+        }
+
+        public static async Task GetPopularVines(String size)
+        {
+
+            String requestUrl= "https://api.vineapp.com/timelines/popular?size=" + size;
+            HttpClient client = new HttpClient();
+            // The same three headers are sent by every feed request in this class.
+            client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
+            client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
+            client.DefaultRequestHeaders.Add("accept-language", "en, sv, fr, de, ja, nl, it, es, pt, pt-PT, da, fi, nb, ko, zh-Hans, zh-Hant, ru, pl, tr, uk, ar, hr, cs, el, he, ro, sk, th, id, ms, en-GB, ca, hu, vi, en-us;q=0.8");
+
+            HttpResponseMessage response = await client.GetAsync(requestUrl);
+            string responseText = await response.Content.ReadAsStringAsync();
+
+            JToken jtok = JToken.Parse(responseText);
+
+                     
+            int i;
+            // The loop is bounded by the requested size, not by the number of records returned;
+            // indexing past the end of the records array throws ArgumentOutOfRangeException, which
+            // ends the loop early. For example, with size "50" and 30 records, 30 items are added.
+            for (i =0; i < short.Parse(size); i++)
+            {
+                try
+                {
+                    var record = jtok["data"]["records"][i];
+                    Vine toAdd = new Vine
+                    {
+                        CreatedAt = record["created"].ToString(),
+                        Description = record["description"].ToString(),
+                        Likes = record["likes"]["count"].ToString(),
+                        Location = record["location"].ToString(),
+                        ThumbnailURL = record["thumbnailUrl"].ToString(),
+                        VideoURL = record["videoUrl"].ToString(),
+                        Username = record["username"].ToString(),
+                    };
+
+                    // Items are appended to the shared list and it is never cleared here, so
+                    // calling this twice adds the feed a second time.
+                    Constants.PopularVinesList.Add(toAdd);
+                }
+                catch (ArgumentOutOfRangeException) { break; }
+            }
+
+
+            
+        }
+
+        public static async Task GetPromotedVines(String size)
+        {
+
+            String requestUrl = "https://api.vineapp.com/timelines/promoted?size=" + size;
+            HttpClient client = new HttpClient();
+            client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
+            client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
+            client.DefaultRequestHeaders.Add("accept-language", "en, sv, fr, de, ja, nl, it, es, pt, pt-PT, da, fi, nb, ko, zh-Hans, zh-Hant, ru, pl, tr, uk, ar, hr, cs, el, he, ro, sk, th, id, ms, en-GB, ca, hu, vi, en-us;q=0.8");
+
+            HttpResponseMessage response = await client.GetAsync(requestUrl);
+            string responseText = await response.Content.ReadAsStringAsync();
+
+            JToken jtok = JToken.Parse(responseText);
+
+          
+            int i;
+            for (i = 0; i < short.Parse(size); i++)
+            {
+                try
+                {
+                    var record = jtok["data"]["records"][i];
+                    Vine toAdd = new Vine
+                    {
+                        CreatedAt = record["created"].ToString(),
+                        Description = record["description"].ToString(),
+                        Likes = record["likes"]["count"].ToString(),
+                        Location = record["location"].ToString(),
+                        ThumbnailURL = record["thumbnailUrl"].ToString(),
+                        VideoURL = record["videoUrl"].ToString(),
+                        Username = record["username"].ToString(),
+                    };
+
+                    Constants.PromotedVinesList.Add(toAdd);
+                }
+                catch (ArgumentOutOfRangeException) { break; }
+            }
+
+            
+        }
+
+        public static async Task GetTaggedVines(String tag, String size)
+        {
+
+            // Size is not sent for tag feeds; it only caps how many returned records are read.
+            String requestUrl = "https://api.vineapp.com/timelines/tags/"+tag;
+            HttpClient client = new HttpClient();
+            client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
+            client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
+            client.DefaultRequestHeaders.Add("accept-language", "en, sv, fr, de, ja, nl, it, es, pt, pt-PT, da, fi, nb, ko, zh-Hans, zh-Hant, ru, pl, tr, uk, ar, hr, cs, el, he, ro, sk, th, id, ms, en-GB, ca, hu, vi, en-us;q=0.8");
+
+            HttpResponseMessage response = await client.GetAsync(requestUrl);
+            string responseText = await response.Content.ReadAsStringAsync();
+
+            JToken jtok = JToken.Parse(responseText);
+
+            List<Vine> taggedVines = new List<Vine>();
+            int i;
+            for (i = 0; i < short.Parse(size); i++)
+            {
+                try
+                {
+                    var record = jtok["data"]["records"][i];
+                    Vine toAdd = new Vine
+                    {
+                        CreatedAt = record["created"].ToString(),
+                        Description = record["description"].ToString(),
+                        Likes = record["likes"]["count"].ToString(),
+                        Location = record["location"].ToString(),
+                        ThumbnailURL = record["thumbnailUrl"].ToString(),
+                        VideoURL = record["videoUrl"].ToString(),
+                        Username = record["username"].ToString(),
+                    };
+
+               taggedVines.Add(toAdd);
+                }
+                catch (ArgumentOutOfRangeException) { break; }
+            }
+
+            // An existing entry for the tag is kept, so the list fetched by this call is dropped
+            // whenever the tag was already loaded.
+            if(!Constants.TaggedVinesDictionary.ContainsKey(tag)) 
+                Constants.TaggedVinesDictionary.Add(tag, taggedVines);
+        }
+
+        /// <summary>
+        /// Credentials are used only when both are given; otherwise the stored ones in Constants
+        /// are used.
+        /// </summary>
+        public static async Task<Boolean> CreateVineLists(String username = null, String password = null)
+        {
+            List<DataContainer> returns = new List<DataContainer>();
+            if ((username != null) && (password != null))
+            {
+                if (await AuthenticateUser(username, password))
+                {
+
+                    //Popular
+                    await VineCore.GetPopularVines("50");
+                   
+
+                    //Promoted
+                    await VineCore.GetPromotedVines("50");
+                }
+                else return false;
+            }else
+            {
+                // The popular and promoted feeds are fetched only after a successful sign-in; on
+                // failure no containers are added and false is returned.
+                if (await VineCore.Authenticate())
+                {
+
+                    //Popular
+                    await VineCore.GetPopularVines("50");
+
+
+                    //Promoted
+                    await VineCore.GetPromotedVines("50");
+                }else return false;
+
+            }
+
+
+            DataContainer popular = new DataContainer();
+            popular.Title = "Popular";
+            popular.Vines = Constants.PopularVinesList;
+
+            DataContainer promoted = new DataContainer();
+            promoted.Title = "Promoted";
+            promoted.Vines = Constants.PromotedVinesList;
+            
+
+
+            // Contains uses DataContainer's own equality; a container created in this call is only
+            // found again if that equality compares fields such as Title rather than references.
+            if(!Constants.DataContainerList.Contains(popular))
+                 Constants.DataContainerList.Add(popular);
+            if (!Constants.DataContainerList.Contains(promoted))
+                Constants.DataContainerList.Add(promoted);
+            return true;
+        }
+
+        public static async Task UpdateVineListsWithTags(List<String> tags)
+        {
+            List<DataContainer> returns = new List<DataContainer>();
+                // If sign-in fails, tag feeds are still requested with whatever session key is
+                // already stored.
+                if (await VineCore.Authenticate())
+                {
+
+                    //Popular
+                    await VineCore.GetPopularVines("50");
+
+                    
+                   
+                }
+
+            // An empty list adds no tag containers, but the popular feed has still been fetched
+            // above.
+            if (tags.Count != 0)
+            {
+                foreach (String tag in tags) 
+                {
+                    // Tags are stored under their lower-case form, so the lookup below must
+                    // lower-case the same way or TryGetValue misses and vines stays null.
+                    await VineCore.GetTaggedVines(tag.ToLower(), "50");
+
+                    List<Vine> vines;
+
+                    Constants.TaggedVinesDictionary.TryGetValue(tag.ToLower(), out vines);
+
+                    DataContainer temp = new DataContainer();
+                    // The title keeps the tag as the user typed it, while the dictionary key is
+                    // lower-cased.
+                    temp.Title = tag;
+                    temp.Vines = vines;
+
+                    if (!Constants.DataContainerList.Contains(temp))
+                        Constants.DataContainerList.Add(temp);
+                    
+                }
+            }
+
+           
+            
+           
+        }
+    }
+}
