@@ -8,6 +8,10 @@ namespace VineApp
        public static String Password = "YOUR_PASSWORD";
        public static String Userkey;
        /// <summary>
+       /// The service's address, without a trailing slash; every request URL starts with it.
+       /// </summary>
+       public static String ApiUrl = "https://api.vineapp.com";
+       /// <summary>
        /// Static lists shared by every page for the app's lifetime; anything added here stays until
        /// removed.
        /// </summary>

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using VineApp.View;
 
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -13,14 +12,13 @@ using Windows.UI.Xaml.Input;
 using Windows.UI.Xaml.Media;
 using Windows.UI.Xaml.Navigation;
 using System.Net.Http;
-using Microsoft.PlayerFramework;
 namespace VineApp
 {
     public class VineCore
     {
         public static async Task<Boolean> Authenticate()
         {
-            String url = "https://api.vineapp.com/users/authenticate";
+            String url = Constants.ApiUrl + "/users/authenticate";
 
 
             HttpClient httpClient = new HttpClient(new HttpClientHandler());
@@ -49,7 +47,7 @@ namespace VineApp
 
         public static async Task<Boolean> AuthenticateUser(String username, String password)
         {
-            String url = "https://api.vineapp.com/users/authenticate";
+            String url = Constants.ApiUrl + "/users/authenticate";
 
 
             HttpClient httpClient = new HttpClient(new HttpClientHandler());
@@ -77,7 +75,7 @@ namespace VineApp
         public static async Task GetPopularVines(String size)
         {
 
-            String requestUrl= "https://api.vineapp.com/timelines/popular?size=" + size;
+            String requestUrl= Constants.ApiUrl + "/timelines/popular?size=" + size;
             HttpClient client = new HttpClient();
             // The same three headers are sent by every feed request in this class.
             client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
@@ -124,7 +122,7 @@ namespace VineApp
         public static async Task GetPromotedVines(String size)
         {
 
-            String requestUrl = "https://api.vineapp.com/timelines/promoted?size=" + size;
+            String requestUrl = Constants.ApiUrl + "/timelines/promoted?size=" + size;
             HttpClient client = new HttpClient();
             client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
             client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
@@ -165,7 +163,7 @@ namespace VineApp
         {
 
             // Size is not sent for tag feeds; it only caps how many returned records are read.
-            String requestUrl = "https://api.vineapp.com/timelines/tags/"+tag;
+            String requestUrl = Constants.ApiUrl + "/timelines/tags/"+tag;
             HttpClient client = new HttpClient();
             client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
             client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);

@@ -32,7 +32,7 @@ namespace VineApp.Converters
                         // Drops the last three digits, e.g. "12345" gives "  12K liked this!".
                         return "  " + s.Substring(0,s.Length-3) + "K liked this!";
                     }
-                    else if (s.Length > 7 || s.Length < 11)
+                    else if (s.Length < 10)
                     {
                         // Drops the last six digits, e.g. "1234567" gives "  1M liked this!".
                         return "  " + s.Substring(0,s.Length-6)+ "M liked this!";
