@@ -68,6 +68,9 @@ namespace VineApp
             string json = await response.Content.ReadAsStringAsync();
             JToken jtok = JToken.Parse(json);
             Constants.Userkey = jtok["data"]["key"].ToString();
+            // Refresh and the tag search sign in again through Authenticate, with this account.
+            Constants.Username = username;
+            Constants.Password = password;
             
             return true;
         }
@@ -88,6 +91,8 @@ namespace VineApp
             JToken jtok = JToken.Parse(responseText);
 
                      
+            // The feed replaces what the shared list held, so a second call shows each clip once.
+            Constants.PopularVinesList.Clear();
             int i;
             // The loop is bounded by the requested size, not by the number of records returned;
             // indexing past the end of the records array throws ArgumentOutOfRangeException, which
@@ -108,8 +113,6 @@ namespace VineApp
                         Username = record["username"].ToString(),
                     };
 
-                    // Items are appended to the shared list and it is never cleared here, so
-                    // calling this twice adds the feed a second time.
                     Constants.PopularVinesList.Add(toAdd);
                 }
                 catch (ArgumentOutOfRangeException) { break; }
@@ -134,6 +137,7 @@ namespace VineApp
             JToken jtok = JToken.Parse(responseText);
 
           
+            Constants.PromotedVinesList.Clear();
             int i;
             for (i = 0; i < short.Parse(size); i++)
             {
@@ -251,8 +255,7 @@ namespace VineApp
             
 
 
-            // Contains uses DataContainer's own equality; a container created in this call is only
-            // found again if that equality compares fields such as Title rather than references.
+            // DataContainer's equality compares Title, so a group that is already listed is kept.
             if(!Constants.DataContainerList.Contains(popular))
                  Constants.DataContainerList.Add(popular);
             if (!Constants.DataContainerList.Contains(promoted))
