@@ -21,7 +21,7 @@ namespace VineApp
             String url = Constants.ApiUrl + "/users/authenticate";
 
 
-            HttpClient httpClient = new HttpClient(new HttpClientHandler());
+            using HttpClient httpClient = new HttpClient(new HttpClientHandler());
             var values = new List<KeyValuePair<string, string>>();
             values.Add(new KeyValuePair<string, string>("username", Constants.Username));
             values.Add(new KeyValuePair<string, string>("password", Constants.Password));
@@ -30,7 +30,7 @@ namespace VineApp
             var content = new FormUrlEncodedContent(values);
             try
             {
-                var response = await httpClient.PostAsync(url, content);
+                using var response = await httpClient.PostAsync(url, content);
                 response.EnsureSuccessStatusCode();
                 string json = await response.Content.ReadAsStringAsync();
                 JToken jtok = JToken.Parse(json);
@@ -50,18 +50,18 @@ namespace VineApp
             String url = Constants.ApiUrl + "/users/authenticate";
 
 
-            HttpClient httpClient = new HttpClient(new HttpClientHandler());
+            using HttpClient httpClient = new HttpClient(new HttpClientHandler());
             var values = new List<KeyValuePair<string, string>>();
             values.Add(new KeyValuePair<string, string>("username", username));
             values.Add(new KeyValuePair<string, string>("password", password));
     
 
             var content = new FormUrlEncodedContent(values);
-            // The post sits outside the try, so network failures propagate to the caller; only a
-            // non-success status returns false.
-            var response = await httpClient.PostAsync(url, content);
+            // A network failure or a non-success status returns false.
+            HttpResponseMessage response;
             try
             {
+                response = await httpClient.PostAsync(url, content);
                 response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException) { return false; }
@@ -79,13 +79,14 @@ namespace VineApp
         {
 
             String requestUrl= Constants.ApiUrl + "/timelines/popular?size=" + size;
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             // The same three headers are sent by every feed request in this class.
             client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
             client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
             client.DefaultRequestHeaders.Add("accept-language", "en, sv, fr, de, ja, nl, it, es, pt, pt-PT, da, fi, nb, ko, zh-Hans, zh-Hant, ru, pl, tr, uk, ar, hr, cs, el, he, ro, sk, th, id, ms, en-GB, ca, hu, vi, en-us;q=0.8");
 
-            HttpResponseMessage response = await client.GetAsync(requestUrl);
+            using HttpResponseMessage response = await client.GetAsync(requestUrl);
+            if (!response.IsSuccessStatusCode) return;
             string responseText = await response.Content.ReadAsStringAsync();
 
             JToken jtok = JToken.Parse(responseText);
@@ -106,7 +107,7 @@ namespace VineApp
                     {
                         CreatedAt = record["created"].ToString(),
                         Description = record["description"].ToString(),
-                        Likes = record["likes"]["count"].ToString(),
+                        Likes = record["likes"]?["count"]?.ToString() ?? "0",
                         Location = record["location"].ToString(),
                         ThumbnailURL = record["thumbnailUrl"].ToString(),
                         VideoURL = record["videoUrl"].ToString(),
@@ -126,12 +127,13 @@ namespace VineApp
         {
 
             String requestUrl = Constants.ApiUrl + "/timelines/promoted?size=" + size;
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
             client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
             client.DefaultRequestHeaders.Add("accept-language", "en, sv, fr, de, ja, nl, it, es, pt, pt-PT, da, fi, nb, ko, zh-Hans, zh-Hant, ru, pl, tr, uk, ar, hr, cs, el, he, ro, sk, th, id, ms, en-GB, ca, hu, vi, en-us;q=0.8");
 
-            HttpResponseMessage response = await client.GetAsync(requestUrl);
+            using HttpResponseMessage response = await client.GetAsync(requestUrl);
+            if (!response.IsSuccessStatusCode) return;
             string responseText = await response.Content.ReadAsStringAsync();
 
             JToken jtok = JToken.Parse(responseText);
@@ -148,7 +150,7 @@ namespace VineApp
                     {
                         CreatedAt = record["created"].ToString(),
                         Description = record["description"].ToString(),
-                        Likes = record["likes"]["count"].ToString(),
+                        Likes = record["likes"]?["count"]?.ToString() ?? "0",
                         Location = record["location"].ToString(),
                         ThumbnailURL = record["thumbnailUrl"].ToString(),
                         VideoURL = record["videoUrl"].ToString(),
@@ -168,12 +170,13 @@ namespace VineApp
 
             // Size is not sent for tag feeds; it only caps how many returned records are read.
             String requestUrl = Constants.ApiUrl + "/timelines/tags/"+tag;
-            HttpClient client = new HttpClient();
+            using HttpClient client = new HttpClient();
             client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
             client.DefaultRequestHeaders.Add("vine-session-id", Constants.Userkey);
             client.DefaultRequestHeaders.Add("accept-language", "en, sv, fr, de, ja, nl, it, es, pt, pt-PT, da, fi, nb, ko, zh-Hans, zh-Hant, ru, pl, tr, uk, ar, hr, cs, el, he, ro, sk, th, id, ms, en-GB, ca, hu, vi, en-us;q=0.8");
 
-            HttpResponseMessage response = await client.GetAsync(requestUrl);
+            using HttpResponseMessage response = await client.GetAsync(requestUrl);
+            if (!response.IsSuccessStatusCode) return;
             string responseText = await response.Content.ReadAsStringAsync();
 
             JToken jtok = JToken.Parse(responseText);
@@ -189,7 +192,7 @@ namespace VineApp
                     {
                         CreatedAt = record["created"].ToString(),
                         Description = record["description"].ToString(),
-                        Likes = record["likes"]["count"].ToString(),
+                        Likes = record["likes"]?["count"]?.ToString() ?? "0",
                         Location = record["location"].ToString(),
                         ThumbnailURL = record["thumbnailUrl"].ToString(),
                         VideoURL = record["videoUrl"].ToString(),
@@ -201,10 +204,15 @@ namespace VineApp
                 catch (ArgumentOutOfRangeException) { break; }
             }
 
-            // An existing entry for the tag is kept, so the list fetched by this call is dropped
-            // whenever the tag was already loaded.
+            // A tag that was already loaded has its list refilled, so the group that holds it shows
+            // this fetch.
             if(!Constants.TaggedVinesDictionary.ContainsKey(tag)) 
                 Constants.TaggedVinesDictionary.Add(tag, taggedVines);
+            else
+            {
+                Constants.TaggedVinesDictionary[tag].Clear();
+                Constants.TaggedVinesDictionary[tag].AddRange(taggedVines);
+            }
         }
 
         /// <summary>

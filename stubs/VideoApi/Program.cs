@@ -4,6 +4,7 @@
 // Start: dotnet run --project stubs/VideoApi -- --urls http://127.0.0.1:5080 [--data FILE]
 using System.Collections.Concurrent;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 
 WebApplicationBuilder builder = WebApplication.CreateBuilder(args);
 WebApplication app = builder.Build();
@@ -47,12 +48,13 @@ IResult Records(HttpRequest request, IEnumerable<Clip> clips)
     {
         return Results.Unauthorized();
     }
-    var records = clips.Select(c => new { c.Created, c.Description, likes = new { count = c.Likes }, c.Location, c.ThumbnailUrl, c.VideoUrl, c.Username });
-    return Results.Json(new { data = new { records } });
+    // A clip without a like count is sent without a likes object.
+    var records = clips.Select(c => new { c.Created, c.Description, likes = c.Likes is int count ? new { count } : null, c.Location, c.ThumbnailUrl, c.VideoUrl, c.Username });
+    return Results.Json(new { data = new { records } }, new JsonSerializerOptions(JsonSerializerOptions.Web) { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull });
 }
 
 record User(String Username, String Password);
 
-record Clip(String Created, String Description, int Likes, String Location, String ThumbnailUrl, String VideoUrl, String Username, bool Promoted, String[] Tags);
+record Clip(String Created, String Description, int? Likes, String Location, String ThumbnailUrl, String VideoUrl, String Username, bool Promoted, String[] Tags);
 
 record Data(User[] Users, Clip[] Clips);

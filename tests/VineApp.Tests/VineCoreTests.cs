@@ -36,7 +36,7 @@ namespace VineApp.Tests
 
             Assert.Equal(new[] { "Popular", "Promoted" }, Constants.DataContainerList.Select(c => c.Title));
             List<Vine> popular = Group("Popular").Vines;
-            Assert.Equal(new[] { "1250000", "56000", "23400", "4600", "1520", "780", "310", "87" }, popular.Select(v => v.Likes));
+            Assert.Equal(new[] { "1250000", "56000", "23400", "1520", "780", "310", "87", "0" }, popular.Select(v => v.Likes));
             Vine top = popular[0];
             Assert.Equal(new DateTime(2026, 3, 7, 7, 30, 0), DateTime.Parse(top.CreatedAt));
             Assert.Equal("Kitten meets a paper bag", top.Description);
@@ -54,6 +54,15 @@ namespace VineApp.Tests
         public async Task FailedSignInAddsNoGroup(String email, String password)
         {
             Assert.False(await VineCore.CreateVineLists(email, password));
+            Assert.Empty(Constants.DataContainerList);
+        }
+
+        [Fact]
+        public async Task SignInWithTheServiceUnreachableFails()
+        {
+            Constants.ApiUrl = "http://127.0.0.1:1";
+
+            Assert.False(await VineCore.CreateVineLists("mira@example.org", "loop-the-loop"));
             Assert.Empty(Constants.DataContainerList);
         }
 
@@ -80,6 +89,18 @@ namespace VineApp.Tests
             Assert.Equal(new[] { "Popular", "Promoted", "Magic", "Howto" }, Constants.DataContainerList.Select(c => c.Title));
             Assert.Equal(new[] { "Coin vanishes behind the ear", "Card trick, slowed down" }, Group("Magic").Vines.Select(v => v.Description));
             Assert.Equal(new[] { "How to fold a paper crane in six seconds", "Card trick, slowed down" }, Group("Howto").Vines.Select(v => v.Description));
+            Assert.Equal(8, Group("Popular").Vines.Count);
+        }
+
+        [Fact]
+        public async Task TagSearchWithAnExpiredSessionKeepsTheFeeds()
+        {
+            Assert.True(await VineCore.CreateVineLists("mira@example.org", "loop-the-loop"));
+            Constants.Password = "changed-since";
+            Constants.Userkey = "expired";
+
+            await VineCore.UpdateVineListsWithTags(new List<String> { "Magic" });
+
             Assert.Equal(8, Group("Popular").Vines.Count);
         }
 
