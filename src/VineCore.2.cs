@@ -40,18 +40,18 @@ namespace VineApp
         public static async Task<bool> AuthenticateUser(string username, string password)
         {
             const string url = "https://api.videoservice.example/users/authenticate";
-            // A new client is created on each call and never disposed.
-            var requestAuth = new HttpClient(new HttpClientHandler());
+            using var requestAuth = new HttpClient(new HttpClientHandler());
             var list = new List<KeyValuePair<string, string>>();
             list.Add(new KeyValuePair<string, string>("username", username));
             list.Add(new KeyValuePair<string, string>("password", password));
             var content = new FormUrlEncodedContent(list);
 
-            // Only a non-success status is turned into false here; a network error or a body
-            // without data.key still throws to the caller.
-            var auth = await requestAuth.PostAsync(url, content);
+            // A network error or a non-success status is turned into false here; a body without
+            // data.key still throws to the caller.
+            HttpResponseMessage auth;
             try
             {
+                auth = await requestAuth.PostAsync(url, content);
                 auth.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException)
@@ -86,6 +86,7 @@ namespace VineApp
                         jsonObject = JToken.Parse(body);
                     }
                     catch { return; }
+                    Constants.PopularVinesList.Clear();
                     var records = size;
                     // The loop runs to the requested size, not the number of records returned;
                     // once the index passes the end of the array the lookup throws and the catch
@@ -107,8 +108,6 @@ namespace VineApp
                             vine.VideoURL = (token["videoUrl"])?.ToString() ?? "";
                             vine.Username = (token["username"])?.ToString() ?? "";
 
-                            // Clips are appended to the shared list without clearing it first, so
-                            // repeated loads accumulate duplicates.
                             Constants.PopularVinesList.Add(vine);
                         }
                         catch
@@ -144,6 +143,7 @@ namespace VineApp
                         jsonObject = JToken.Parse(body);
                     }
                     catch { return; }
+                    Constants.PromotedVinesList.Clear();
                     var records = size;
                     // Parsed as a short here, so a size above 32767 throws out of the method,
                     // whereas the other timelines accept any int.
@@ -155,11 +155,9 @@ namespace VineApp
                             var vine = new Vine();
                             vine.CreatedAt = (token["created"])?.ToString();
                             vine.Description = (token["description"])?.ToString();
-                            // Unlike the other timelines, a missing "likes" object throws
-                            // NullReferenceException and stops the loop, so every later record on
-                            // the page is dropped as well. Fields that are absent stay null rather
-                            // than empty.
-                            vine.Likes = (token["likes"]["count"])?.ToString();
+                            // A missing likes count defaults to "0"; other fields that are absent
+                            // stay null rather than empty.
+                            vine.Likes = token["likes"]?["count"]?.ToString() ?? "0";
                             // Location is read from the record itself here, while the popular
                             // timeline reads it from the nested "user" object.
                             vine.Location = (token["location"])?.ToString();
@@ -231,10 +229,14 @@ namespace VineApp
 
                     }
 
-                    // The first list stored for a tag is kept, so calling again with the same tag
-                    // fetches the timeline but discards the result.
+                    // A tag that was already loaded has its list refilled with this fetch.
                     if (!Constants.TaggedVinesDictionary.ContainsKey(tag))
                         Constants.TaggedVinesDictionary.Add(tag, list);
+                    else
+                    {
+                        Constants.TaggedVinesDictionary[tag].Clear();
+                        Constants.TaggedVinesDictionary[tag].AddRange(list);
+                    }
                 }
             }
         }
