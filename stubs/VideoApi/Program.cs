@@ -13,6 +13,8 @@ String dataPath = app.Configuration["data"] ?? Path.Combine(AppContext.BaseDirec
 Data data = JsonSerializer.Deserialize<Data>(File.ReadAllText(dataPath), JsonSerializerOptions.Web);
 // The keys that authenticate gave out, each with the user it was given to.
 ConcurrentDictionary<String, String> keys = new ConcurrentDictionary<String, String>();
+// A clip without a like count is sent without a likes object.
+JsonSerializerOptions recordOptions = new JsonSerializerOptions(JsonSerializerOptions.Web) { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull };
 
 app.MapPost("/users/authenticate", async (HttpRequest request) =>
 {
@@ -48,9 +50,8 @@ IResult Records(HttpRequest request, IEnumerable<Clip> clips)
     {
         return Results.Unauthorized();
     }
-    // A clip without a like count is sent without a likes object.
     var records = clips.Select(c => new { c.Created, c.Description, likes = c.Likes is int count ? new { count } : null, c.Location, c.ThumbnailUrl, c.VideoUrl, c.Username });
-    return Results.Json(new { data = new { records } }, new JsonSerializerOptions(JsonSerializerOptions.Web) { DefaultIgnoreCondition = JsonIgnoreCondition.WhenWritingNull });
+    return Results.Json(new { data = new { records } }, recordOptions);
 }
 
 record User(String Username, String Password);
