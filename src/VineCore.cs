@@ -221,7 +221,6 @@ namespace VineApp
         /// </summary>
         public static async Task<Boolean> CreateVineLists(String username = null, String password = null)
         {
-            List<DataContainer> returns = new List<DataContainer>();
             if ((username != null) && (password != null))
             {
                 if (await AuthenticateUser(username, password))
@@ -273,7 +272,6 @@ namespace VineApp
 
         public static async Task UpdateVineListsWithTags(List<String> tags)
         {
-            List<DataContainer> returns = new List<DataContainer>();
                 // If sign-in fails, tag feeds are still requested with whatever session key is
                 // already stored.
                 if (await VineCore.Authenticate())
@@ -300,14 +298,14 @@ namespace VineApp
 
                     Constants.TaggedVinesDictionary.TryGetValue(tag.ToLower(), out vines);
 
-                    DataContainer temp = new DataContainer();
+                    DataContainer tagContainer = new DataContainer();
                     // The title keeps the tag as the user typed it, while the dictionary key is
                     // lower-cased.
-                    temp.Title = tag;
-                    temp.Vines = vines;
+                    tagContainer.Title = tag;
+                    tagContainer.Vines = vines;
 
-                    if (!Constants.DataContainerList.Contains(temp))
-                        Constants.DataContainerList.Add(temp);
+                    if (!Constants.DataContainerList.Contains(tagContainer))
+                        Constants.DataContainerList.Add(tagContainer);
                     
                 }
             }
