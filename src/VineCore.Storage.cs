@@ -17,16 +17,16 @@ namespace VineApp
             try
             {
                 const string url = "https://api.videoservice.example/users/authenticate";
-                using (var requestAuth = new HttpClient(new HttpClientHandler()))
+                using (var httpClient = new HttpClient(new HttpClientHandler()))
                 {
                     var list = new List<KeyValuePair<string, string>>();
                     list.Add(new KeyValuePair<string, string>("username", Constants.Username));
                     list.Add(new KeyValuePair<string, string>("password", Constants.Password));
                     var content = new FormUrlEncodedContent(list);
 
-                    var auth = await requestAuth.PostAsync(url, content);
-                    auth.EnsureSuccessStatusCode();
-                    var body = await auth.Content.ReadAsStringAsync();
+                    var response = await httpClient.PostAsync(url, content);
+                    response.EnsureSuccessStatusCode();
+                    var body = await response.Content.ReadAsStringAsync();
 
                     // Any failure, whether network, non-success status or a body without data.key,
                     // is reported as false, and the stored key is then left unchanged.
@@ -40,7 +40,7 @@ namespace VineApp
         public static async Task<bool> AuthenticateUser(string username, string password)
         {
             const string url = "https://api.videoservice.example/users/authenticate";
-            using var requestAuth = new HttpClient(new HttpClientHandler());
+            using var httpClient = new HttpClient(new HttpClientHandler());
             var list = new List<KeyValuePair<string, string>>();
             list.Add(new KeyValuePair<string, string>("username", username));
             list.Add(new KeyValuePair<string, string>("password", password));
@@ -48,17 +48,17 @@ namespace VineApp
 
             // A network error or a non-success status is turned into false here; a body without
             // data.key still throws to the caller.
-            HttpResponseMessage auth;
+            HttpResponseMessage response;
             try
             {
-                auth = await requestAuth.PostAsync(url, content);
-                auth.EnsureSuccessStatusCode();
+                response = await httpClient.PostAsync(url, content);
+                response.EnsureSuccessStatusCode();
             }
             catch (HttpRequestException)
             {
                 return false;
             }
-            var body = await auth.Content.ReadAsStringAsync();
+            var body = await response.Content.ReadAsStringAsync();
 
             Constants.Userkey = JToken.Parse(body)["data"]["key"].ToString();
             return true;
@@ -66,7 +66,7 @@ namespace VineApp
 
         public static async Task GetPopularVines(string size)
         {
-            var url = ("https://api.videoservice.example/timelines/popular?size=" + size);
+            var url = "https://api.videoservice.example/timelines/popular?size=" + size;
             using (var client = new HttpClient())
             {
                 client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
@@ -87,26 +87,25 @@ namespace VineApp
                     }
                     catch { return; }
                     Constants.PopularVinesList.Clear();
-                    var records = size;
                     // The loop runs to the requested size, not the number of records returned;
                     // once the index passes the end of the array the lookup throws and the catch
                     // ends the loop, so a short page simply yields fewer clips. A size that is not
                     // a number throws out of the method before any clip is added.
-                    for (int i = 0; i < int.Parse(records); i++)
+                    for (int i = 0; i < int.Parse(size); i++)
                     {
                         try
                         {
                             var token = jsonObject["data"]["records"][i];
                             var vine = new Vine();
-                            vine.CreatedAt = (token["created"])?.ToString() ?? "";
-                            vine.Description = (token["description"])?.ToString() ?? "";
+                            vine.CreatedAt = token["created"]?.ToString() ?? "";
+                            vine.Description = token["description"]?.ToString() ?? "";
                             // A missing likes count defaults to "0" and other missing fields to
                             // empty strings, so one record with gaps does not end the loop.
                             vine.Likes = token["likes"]?["count"]?.ToString() ?? "0";
                             vine.Location = token["user"]?["location"]?.ToString() ?? "";
-                            vine.ThumbnailURL = (token["thumbnailUrl"])?.ToString() ?? "";
-                            vine.VideoURL = (token["videoUrl"])?.ToString() ?? "";
-                            vine.Username = (token["username"])?.ToString() ?? "";
+                            vine.ThumbnailURL = token["thumbnailUrl"]?.ToString() ?? "";
+                            vine.VideoURL = token["videoUrl"]?.ToString() ?? "";
+                            vine.Username = token["username"]?.ToString() ?? "";
 
                             Constants.PopularVinesList.Add(vine);
                         }
@@ -122,7 +121,7 @@ namespace VineApp
         public static async Task GetPromotedVines(string size)
         {
             var url = 
-                ("https://api.videoservice.example/timelines/promoted?size=" + size);
+                "https://api.videoservice.example/timelines/promoted?size=" + size;
             using (var client = new HttpClient())
             {
                 client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
@@ -144,26 +143,25 @@ namespace VineApp
                     }
                     catch { return; }
                     Constants.PromotedVinesList.Clear();
-                    var records = size;
                     // Parsed as a short here, so a size above 32767 throws out of the method,
                     // whereas the other timelines accept any int.
-                    for (int i = 0; i < short.Parse(records); i++)
+                    for (int i = 0; i < short.Parse(size); i++)
                     {
                         try
                         {
                             var token = jsonObject["data"]["records"][i];
                             var vine = new Vine();
-                            vine.CreatedAt = (token["created"])?.ToString();
-                            vine.Description = (token["description"])?.ToString();
+                            vine.CreatedAt = token["created"]?.ToString();
+                            vine.Description = token["description"]?.ToString();
                             // A missing likes count defaults to "0"; other fields that are absent
                             // stay null rather than empty.
                             vine.Likes = token["likes"]?["count"]?.ToString() ?? "0";
                             // Location is read from the record itself here, while the popular
                             // timeline reads it from the nested "user" object.
-                            vine.Location = (token["location"])?.ToString();
-                            vine.ThumbnailURL = (token["thumbnailUrl"])?.ToString();
-                            vine.VideoURL = (token["videoUrl"])?.ToString();
-                            vine.Username = (token["username"])?.ToString();
+                            vine.Location = token["location"]?.ToString();
+                            vine.ThumbnailURL = token["thumbnailUrl"]?.ToString();
+                            vine.VideoURL = token["videoUrl"]?.ToString();
+                            vine.Username = token["username"]?.ToString();
 
                             Constants.PromotedVinesList.Add(vine);
                         }
@@ -183,7 +181,7 @@ namespace VineApp
         public static async Task GetTaggedVines(string tag, string size)
         {
             var url =
-                ("https://api.videoservice.example/timelines/tags/" + tag);
+                "https://api.videoservice.example/timelines/tags/" + tag;
             using (var client = new HttpClient())
             {
                 client.DefaultRequestHeaders.Add("user-agent", "com.vine.iphone/1.0.3 (unknown, iPhone OS 6.1.0, iPhone, Scale/2.000000)");
@@ -203,22 +201,21 @@ namespace VineApp
                     catch { return; }
                     var list = new List<Vine>();
 
-                    var records = size;
                     // The size is only used to bound this loop; the tag request sends no size, so
                     // the server decides how many records come back.
-                    for (int i = 0; i < int.Parse(records); i++)
+                    for (int i = 0; i < int.Parse(size); i++)
                     {
                         try
                         {
                             var token = jsonObject["data"]["records"][i];
                             var vine = new Vine();
-                            vine.CreatedAt = (token["created"])?.ToString() ?? "";
-                            vine.Description = (token["description"])?.ToString() ?? "";
+                            vine.CreatedAt = token["created"]?.ToString() ?? "";
+                            vine.Description = token["description"]?.ToString() ?? "";
                             vine.Likes = token["likes"]?["count"]?.ToString() ?? "0";
-                            vine.Location = (token["location"])?.ToString() ?? "";
-                            vine.ThumbnailURL = (token["thumbnailUrl"])?.ToString() ?? "";
-                            vine.VideoURL = (token["videoUrl"])?.ToString() ?? "";
-                            vine.Username = (token["username"])?.ToString() ?? "";
+                            vine.Location = token["location"]?.ToString() ?? "";
+                            vine.ThumbnailURL = token["thumbnailUrl"]?.ToString() ?? "";
+                            vine.VideoURL = token["videoUrl"]?.ToString() ?? "";
+                            vine.Username = token["username"]?.ToString() ?? "";
 
                             list.Add(vine);
                         }
@@ -243,7 +240,6 @@ namespace VineApp
 
         public static async Task GetTagsAndStore(List<string> tags)
         {
-                var list = new List<DataContainer>();
                 // The result of signing in is ignored, so the tag requests go ahead even when no
                 // session key was obtained.
                 await Authenticate();
@@ -269,7 +265,6 @@ namespace VineApp
 
         public static async Task<bool> LoadEverythingToStorage(string username = null, string password = null)
         {
-            var list = new List<DataContainer>();
             // Stored credentials are used unless both values are supplied; supplying only one
             // falls back to them.
             if (username != null && password != null)
@@ -292,13 +287,13 @@ namespace VineApp
 
             // The containers hold the shared lists themselves rather than copies, so later
             // additions to those lists show up in them.
-            var dataContainer = new DataContainer() {Title = "Popular", Vines = Constants.PopularVinesList};
-            var dataContainer2 = new DataContainer() {Title = "Promoted", Vines = Constants.PromotedVinesList};
+            var popularContainer = new DataContainer() {Title = "Popular", Vines = Constants.PopularVinesList};
+            var promotedContainer = new DataContainer() {Title = "Promoted", Vines = Constants.PromotedVinesList};
 
-            if (!Constants.DataContainerList.Contains(dataContainer))
-                Constants.DataContainerList.Add(dataContainer);
-            if (!Constants.DataContainerList.Contains(dataContainer2))
-                Constants.DataContainerList.Add(dataContainer2);
+            if (!Constants.DataContainerList.Contains(popularContainer))
+                Constants.DataContainerList.Add(popularContainer);
+            if (!Constants.DataContainerList.Contains(promotedContainer))
+                Constants.DataContainerList.Add(promotedContainer);
             return true;
         }
     }
