@@ -28,7 +28,7 @@ namespace VineApp
         // in your App.xaml file. Since the Application subclass declared in your App.xaml file is a .NET class, 
         // the call to Application.Start below will trigger instantiation and initialization of your subclass.
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks"," 4.0.0.0")]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.Windows.UI.Xaml.Build.Tasks","4.0.0.0")]
         [MTAThread]
         static void Main(string[] args)
         {
